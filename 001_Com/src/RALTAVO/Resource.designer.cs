@@ -1,0 +1,8 @@
+namespace RALTAVO
+{
+	public class Resource : _Microsoft.Android.Resource.Designer.Resource {
+		public Resource ()
+		{
+		}
+	}
+}
