@@ -181,7 +181,7 @@ public class SIISLP800PrinterException : global::Java.Lang.Exception
     {
         // The constructor returns early if a handle already exists, for example when a managed
         // subclass was activated from Java.
-        if (((global::Java.Lang.Object)this).Handle != global::System.IntPtr.Zero)
+        if (((global::Java.Lang.Throwable)this).Handle != global::System.IntPtr.Zero)
             return;
         // A null message becomes a null Java string reference. The local reference is released in
         // the finally block.

@@ -16,7 +16,7 @@ namespace Com.Velrevio.Sdk.Labelprinter.Port {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.velrevio.sdk.labelprinter.port']/class[@name='ManagerBase']"
 	[global::Android.Runtime.Register ("com/velrevio/sdk/labelprinter/port/ManagerBase", DoNotGenerateAcw=true)]
-	public abstract class ManagerBase : global::Java.Lang.Object {
+	public abstract partial class ManagerBase : global::Java.Lang.Object {
 
 		/// <summary>
 		/// RingBufferSize and the three send sizes are protected C# constants carrying the numbers
