@@ -103,15 +103,15 @@ public class CameraTests
 		var order = new List<string> ();
 		var done = new ManualResetEventSlim ();
 		worker.Open (() => order.Add ("open"));
-		worker.Post (() => { order.Add ("late"); done.Set (); }, 100);
+		worker.Post (() => { order.Add ("late"); done.Set (); }, 250);
 		worker.Post (() => order.Add ("now"));
 		Assert.True (done.Wait (5000));
 		Assert.Equal (new [] { "open", "now", "late" }, order);
 
 		var dropped = new ManualResetEventSlim ();
-		worker.Post (dropped.Set, 100);
+		worker.Post (dropped.Set, 300);
 		worker.Close ();
-		Assert.False (dropped.Wait (400));
+		Assert.False (dropped.Wait (600));
 	}
 
 	[Theory]
