@@ -27,7 +27,7 @@ printer.SetStatusChangedEventHandler (status => Console.WriteLine ($"status {sta
 byte [] bytes = { 0x1b, 0x40 };
 await printer.SendBinaryAsync (bytes);
 Console.WriteLine ($"raw {Convert.ToHexString (bytes)}");
-var logo = UIImage.FromFile (Path.Combine (samples, "logo.png"));
+var logo = UIImage.FromFile (Path.Combine (samples, "logo.png"))!;
 foreach (var binarization in Enum.GetValues<SIISLP800Binarization> ()) {
 	await printer.PrintImageDataAsync (logo, binarization);
 	Console.WriteLine ($"image logo.png {binarization.ToString ().ToLowerInvariant ()}");

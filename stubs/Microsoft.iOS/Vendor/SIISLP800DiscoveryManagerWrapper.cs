@@ -9,9 +9,6 @@ using PrinterStandIn;
 namespace ObjCRuntime.StandIn.Vendor {
 	[NativeClass ("SIISLP800DiscoveryManagerWrapper")]
 	internal class DiscoveryManagerWrapperNative : NativeObject {
-		[Selector ("init")]
-		public nint Init () => Handle;
-
 		[Selector ("getFoundPrinter")]
 		public nint GetFoundPrinter ()
 			=> ObjC.NSArray (Printers.Attached ()

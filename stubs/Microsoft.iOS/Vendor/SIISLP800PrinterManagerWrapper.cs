@@ -17,9 +17,6 @@ namespace ObjCRuntime.StandIn.Vendor {
 			};
 		}
 
-		[Selector ("init")]
-		public nint Init () => Handle;
-
 		[Selector ("isConnect")]
 		public bool IsConnect () => session.IsConnected;
 

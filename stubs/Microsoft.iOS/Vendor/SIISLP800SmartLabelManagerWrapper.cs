@@ -8,9 +8,6 @@ namespace ObjCRuntime.StandIn.Vendor {
 	internal class SmartLabelManagerWrapperNative : NativeObject {
 		internal readonly SmartLabel Label = new SmartLabel ();
 
-		[Selector ("init")]
-		public nint Init () => Handle;
-
 		[Selector ("selectSmartLabelFile:completion:")]
 		public void SelectSmartLabelFile (nint path, nint completion)
 			=> Vendor.Complete (completion, () => Label.Select (ObjC.String (path)));
