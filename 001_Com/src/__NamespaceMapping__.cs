@@ -30,7 +30,6 @@ delegate void _JniMarshal_PPJ_V (nint jnienv, nint klass, long p0);
 delegate void _JniMarshal_PPLII_V (nint jnienv, nint klass, nint p0, int p1, int p2);
 delegate void _JniMarshal_PPLI_V (nint jnienv, nint klass, nint p0, int p1);
 delegate void _JniMarshal_PPLJ_V (nint jnienv, nint klass, nint p0, long p1);
-delegate nint _JniMarshal_PPLL_L (nint jnienv, nint klass, nint p0, nint p1);
 delegate void _JniMarshal_PPLL_V (nint jnienv, nint klass, nint p0, nint p1);
 delegate void _JniMarshal_PPLZ_V (nint jnienv, nint klass, nint p0, bool p1);
 delegate int _JniMarshal_PPL_I (nint jnienv, nint klass, nint p0);

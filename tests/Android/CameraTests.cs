@@ -1,11 +1,10 @@
 // The barcode camera helpers (A9) as an app calls them through RALTAVO, then the rules they rest on:
-// how each scaling strategy picks and places a preview, which camera opens, the order the camera
+// which camera opens, the order the camera
 // thread runs its work in, and the errors a Java enum's valueOf throws.
 using Android.Graphics;
 using Android.Runtime;
 using Com.Google.Zxing.Client.Android;
 using Com.Google.Zxing.Client.Android.Camera.Open;
-using Com.Journeyapps.Barcodescanner;
 using Com.Journeyapps.Barcodescanner.Camera;
 using Xunit;
 
@@ -32,8 +31,6 @@ public class CameraTests
 		public void Queue (Action run) => Enqueue (new Job (run));
 	}
 
-	static PreviewScalingStrategy Strategy (string name) => name == "crop" ? new CenterCropStrategy () : new FitCenterStrategy ();
-
 	[Fact]
 	public void A9_CameraHelpers ()
 	{
@@ -47,7 +44,6 @@ public class CameraTests
 		foreach (var strategy in new PreviewScalingStrategy [] { new CenterCropStrategy (), new FitCenterStrategy () }) {
 			config.PreviewScalingStrategy = strategy;
 			Assert.Same (strategy, config.PreviewScalingStrategy);
-			Assert.Equal ("640x480", strategy.GetBestPreviewSize (new [] { new Size (320, 240), new Size (640, 480) }, new Size (640, 480))!.ToString ());
 		}
 		Assert.Equal (90, config.Rotation);
 
@@ -64,25 +60,6 @@ public class CameraTests
 
 		Assert.Equal (("com.google.zxing.client.android.SCAN", "SCAN_RESULT"), (Intents.Scan.Action, Intents.Scan.Result));
 	}
-
-	// Center-crop rates a size by what survives the crop, fit-center by how much of the view it
-	// fills; both mark down shrinking and, more gently, enlarging.
-	[Theory]
-	[InlineData ("crop", "1280x960 1200x600", "1200x600")]
-	[InlineData ("fit", "1280x960 1200x600", "1280x960")]
-	[InlineData ("fit", "320x240 1600x1000 640x480", "640x480")]
-	[InlineData ("crop", "", null)]
-	public void ScalingStrategy_PicksTheBestPreviewSize (string strategy, string sizes, string? best)
-	{
-		var list = sizes.Split (' ', StringSplitOptions.RemoveEmptyEntries).Select (s => s.Split ('x')).Select (p => new Size (int.Parse (p [0]), int.Parse (p [1]))).ToList ();
-		Assert.Equal (best, Strategy (strategy).GetBestPreviewSize (list, new Size (800, 600))?.ToString ());
-	}
-
-	[Theory]
-	[InlineData ("crop", "Rect(-200, 0 - 1000, 600)")]
-	[InlineData ("fit", "Rect(0, 100 - 800, 500)")]
-	public void ScalingStrategy_CentresTheScaledPreview (string strategy, string rect)
-		=> Assert.Equal (rect, Strategy (strategy).ScalePreview (new Size (1200, 600), new Size (800, 600))!.ToString ());
 
 	// The stand-in device has a front camera 0 and a back camera 1.
 	[Theory]
