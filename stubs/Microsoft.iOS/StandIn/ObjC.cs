@@ -119,7 +119,7 @@ namespace ObjCRuntime.StandIn {
 		// maps the binding's libobjc to the compiled stand-in, for each assembly that uses this one
 		static void Resolve (Assembly a)
 		{
-			if (!a.GetReferencedAssemblies ().Any (n => n.Name == "Microsoft.iOS"))
+			if (!UsesThis (a))
 				return;
 			try {
 				NativeLibrary.SetDllImportResolver (a, (name, _, _) => name == LibObjC ? library : 0);
@@ -127,6 +127,9 @@ namespace ObjCRuntime.StandIn {
 				// the assembly already has a resolver of its own
 			}
 		}
+
+		static bool UsesThis (Assembly a)
+			=> !a.IsDynamic && a.GetReferencedAssemblies ().Any (n => n.Name == "Microsoft.iOS");
 
 		internal static nint Add (NativeObject o)
 		{
@@ -174,7 +177,7 @@ namespace ObjCRuntime.StandIn {
 		{
 			lock (gate) {
 				foreach (var a in AppDomain.CurrentDomain.GetAssemblies ()) {
-					if (!scanned.Add (a) || (a != typeof (ObjC).Assembly && !a.GetReferencedAssemblies ().Any (n => n.Name == "Microsoft.iOS")))
+					if (!scanned.Add (a) || (a != typeof (ObjC).Assembly && !UsesThis (a)))
 						continue;
 					Type?[] all;
 					try {
