@@ -148,18 +148,18 @@ namespace Android.Host {
 				if (t.GetCustomAttribute<JavaClassAttribute> () is not { } c)
 					continue;
 				foreach (var m in PeerTypes (c.Name))
-					if (wanted.IsAssignableFrom (m))
-						return m.IsAbstract ? Invoker (m) : m;
+					if (wanted.IsAssignableFrom (m) && (!m.IsAbstract || Invoker (m, false) != null))
+						return m.IsAbstract ? Invoker (m)! : m;
 			}
-			return wanted.IsInterface || wanted.IsAbstract ? Invoker (wanted) : wanted;
+			return wanted.IsInterface || wanted.IsAbstract ? Invoker (wanted)! : wanted;
 		}
 
-		static Type Invoker (Type t)
+		static Type? Invoker (Type t, bool required = true)
 		{
 			var name = t.IsInterface ? t.GetCustomAttribute<RegisterAttribute> ()?.Connector : null;
 			if (string.IsNullOrEmpty (name))
 				name = t.FullName + "Invoker";
-			return t.Assembly.GetType (name!) ?? Type.GetType (name!) ?? throw new TypeLoadException ($"no invoker {name} for {t}");
+			return t.Assembly.GetType (name!) ?? Type.GetType (name!) ?? (required ? throw new TypeLoadException ($"no invoker {name} for {t}") : null);
 		}
 
 		static List<Type> PeerTypes (string javaName)
@@ -252,12 +252,7 @@ namespace Android.Host {
 				if (self == null)
 					return Invoke (null, StandIn (m.JniPeerTypeName), name, signature, args, true);
 				var target = Target (self);
-				if (FindMethod (target.GetType (), name, signature) != null)
-					return Invoke (target, target.GetType (), name, signature, args, true);
-				// A Java object made for a managed class: its methods are the managed ones.
-				if (Peer (target.Handle) is { } peer && FindRegistered (peer.GetType (), name, signature) is { } r)
-					return CallManaged (peer, r.Item2, args);
-				throw new MissingMethodException ($"{target.JavaClassName}.{name}{signature}");
+				return Invoke (target, target.GetType (), name, signature, args, true);
 			});
 		}
 
@@ -339,18 +334,14 @@ namespace Android.Host {
 
 		// --- calls from Java into any object ---
 
-		// Calls a Java method on a Java object: a managed class's override (or a managed object's
-		// method) through its [Register] connector, else the stand-in's method.
+		// Calls a Java method on a Java object: the override or interface method of an app's managed
+		// class through its [Register] connector, else the stand-in's method.
 		public static object? Call (JObject target, string name, string signature, params object?[] args)
 		{
 			var peer = Peer (target.Handle);
 			if (peer != null && Override (peer.GetType (), name, signature) is { } o)
 				return CallManaged (peer, o, args);
-			if (FindMethod (target.GetType (), name, signature) != null)
-				return Invoke (target, target.GetType (), name, signature, args, true);
-			if (peer != null && FindRegistered (peer.GetType (), name, signature) is { } r)
-				return CallManaged (peer, r.Item2, args);
-			throw new MissingMethodException ($"{target.JavaClassName}.{name}{signature}");
+			return Invoke (target, target.GetType (), name, signature, args, true);
 		}
 
 		// Static methods of a Java class.
