@@ -21,6 +21,7 @@ namespace PrinterStandIn
 		public const int Timeout = -201;
 		public const int FileNotFound = -301;
 		public const int FileInvalid = -303;
+		public const int InvalidData = -503;
 		public const int LabelFileNotSelected = -521;
 		public const int GetLabelImageFailed = -522;
 		public const int InvalidParam = -9999;

@@ -1,5 +1,5 @@
-// The Android binding's printer jobs A1-A8 (RALTAVO, on the Android stand-ins), as an app calls them,
-// then the error paths they rest on.
+// The Android binding's printer jobs A1-A8, A10 and A11 (RALTAVO, on the Android stand-ins), as an app
+// calls them, then the error paths they rest on.
 using Android.Graphics;
 using Com.Velrevio.Sdk.Labelprinter;
 using Com.Velrevio.Sdk.Labelprinter.Port;
@@ -36,6 +36,32 @@ public class PrinterTests
 		public LabelManager () : base (Context) {}
 		public (bool, bool, bool) Checks (string file) => (CheckFile (file), CheckUriFile ("file://" + file), CheckFile (file + ".missing"));
 		public (int, int, int, int, int) Feeds (string file) => (GetLabelInitFeedValue (file), GetLabelBackFeedValue (file), GetLabelFeedValueFromBinFile (file), LabelFeedValueFromTable, LabelId);
+	}
+
+	// An app's own port: what it sends comes back to Receive, a byte at a time.
+	sealed class LoopbackPort : ManagerBase {
+		readonly Queue<byte> received = new ();
+		public override bool IsSendProcessComplete => true;
+		public override void Connect (Java.Lang.Object? device) { SleepBeforeConnect (); SetConnectState (StateConnected); }
+		public override void Connect (Java.Lang.Object? device, bool secure) => Connect (device);
+		public override void Close (bool dataDestruction) { SetConnectState (StateNone); SetAndCallbackStatusOffline (); }
+		public override void DeleteReceiveData (int apiId) => received.Clear ();
+		public override byte[]? Receive (int apiId, int timeout) => received.Count == 0 ? Array.Empty<byte> () : new [] { received.Dequeue () };
+		public override void Reset (int timeout) => received.Clear ();
+		public override void Send (int apiId, byte[]? buffer, int timeout) => Send (apiId, buffer, 0, buffer!.Length, timeout);
+		public override void Send (int apiId, byte[]? buffer, int offset, int size, int timeout) { CheckConnectState (); buffer!.Skip (offset).Take (size).ToList ().ForEach (received.Enqueue); }
+		public override void SetThreadInactive () => MIsThreadActive = false;
+		public void Check () => CheckConnectState ();
+		public (bool, bool) Offline () => (SetAndCallbackStatusOffline (), MIsResetting);
+	}
+
+	sealed class FeedTableLabelManager : SIISLP800SmartLabelManager {
+		public FeedTableLabelManager () : base (Context) {}
+		public int FeedFor (int labelId, int feed)
+		{
+			LabelIdTable [labelId] = feed;
+			return LabelFeedValueFromTable;
+		}
 	}
 
 	static SIISLP800PrinterManager Connected ()
@@ -193,6 +219,91 @@ public class PrinterTests
 		Assert.Equal (new byte [] { 7, 8 }, ring.Read (position));
 		Assert.Equal (new byte [] { 7, 8 }, ring.Read (false));
 		Assert.Equal (0, ring.GetReadableSize (false));
+	}
+
+	[Fact]
+	public void A10_PortManagersOwnWork ()
+	{
+		var bt = new BluetoothManager (BluetoothManager.Spp, Context);
+		var discovered = new DiscoveryListener ();
+		bt.StartDiscoveryPrinter (discovered, Context);
+		bt.StartDiscoveryPrinter (discovered, 1, 1000);
+		bt.CancelDiscoveryPrinter ();
+		Assert.Equal (new [] { SIISLP800DiscoveryEvent.EventFinishedDiscovery, SIISLP800DiscoveryEvent.EventFinishedDiscovery, SIISLP800DiscoveryEvent.EventCanceledDiscovery }, discovered.Events);
+		var statuses = new StatusListener ();
+		bt.SetCallbackFunctionListener (statuses);
+		bt.Connect (Assert.Single (bt.FoundPrinter));
+		printers.WritePrinters (0x12345678);
+		try {
+			Assert.Equal ((0x12345678, 0x12345678), (bt.GetAsbSync (0, 1000, 1000), bt.Status));
+			// The printer answers 12 34 56 78: the first byte whose high half is 5, and the next.
+			Assert.Equal (new byte [] { 0x56, 0x78 }, bt.WriteAndWaitResponse (0, new byte [] { 0x1b, 0x76 }, unchecked ((sbyte) 0xf0), 0x50, 2, 1000, 1000));
+		} finally {
+			printers.WritePrinters (0);
+		}
+		bt.CloseConnection ();
+		Assert.Equal (ManagerBase.StateNone, bt.ConnectState);
+		Assert.Equal (0, bt.GetAsbSync (0, 1000, 1000));
+		var thread = new BluetoothManager.SendThread (bt);
+		thread.StartSend (new byte [] { 9, 8, 7 }, 1, 2);
+		thread.Join ();
+		Assert.Equal ((true, 2, true), (thread.IsComplete, thread.SendSize, bt.IsSendProcessComplete));
+		Assert.Null (thread.Exception);
+		bt.Close (true);
+		Assert.Equal (new [] { 0, 0x12345678, SIISLP800PrinterManager.PrinterStatusOffline, 0, SIISLP800PrinterManager.PrinterStatusOffline }, statuses.Statuses);
+		Assert.Equal (new [] { "raw 1D61FF", "raw 1B76", "raw 1D61FF", "raw 0807" }, Spooled (4));
+		Assert.Equal (new [] { SIISLP800PrinterManager.PrinterModelSlp850 }, SIISLP800PrinterManager.PrinterModelList);
+	}
+
+	[Fact]
+	public void A11_PortWrittenInCSharp ()
+	{
+		var port = new LoopbackPort ();
+		var statuses = new StatusListener ();
+		port.SetCallbackFunctionListener (statuses);
+		port.Connect (null);
+		port.Status = 0;
+		Assert.Equal (new byte [] { 2, 0x4f, 0x4b, 3 }, port.WriteAndWaitResponse (0, new byte [] { 0, 2, 0x4f, 0x4b, 3, 4 }, 2, 3, 1000, 1000));
+		Assert.Equal ("AB\r\n"u8.ToArray (), port.WriteAndWaitResponse (0, "AB\r\nCD"u8.ToArray (), "\r\n"u8.ToArray (), 1000, 1000));
+		Assert.Equal (new byte [] { 0x1a, 0x2b }, port.WriteAndWaitResponse_hexToInt (0, "1A2B3C"u8.ToArray (), 4, 1000, 1000));
+		Assert.Equal ((true, false), port.Offline ());
+		port.CloseConnection ();
+		Assert.Equal (SIISLP800PrinterException.ErrorDeviceNotConnected, Code (port.Check));
+		Assert.Equal (new [] { 0, SIISLP800PrinterManager.PrinterStatusOffline }, statuses.Statuses);
+
+		var label = new FeedTableLabelManager ();
+		label.SelectSmartLabelFile (printers.LabelFile);
+		Assert.Equal (40, label.FeedFor (7, 40));
+	}
+
+	[Fact]
+	public void Exchanges_need_a_connected_port ()
+	{
+		var bt = new BluetoothManager (BluetoothManager.Spp, Context);
+		Assert.False (bt.Preprocessor (0, true));
+		Assert.Equal (SIISLP800PrinterException.ErrorDeviceNotConnected, Code (() => bt.Preprocessor (0)));
+		bt.Connect (Found (SIISLP800PrinterManager.PrinterTypeBluetooth) [0]);
+		bt.SetNoReconnection (true);
+		bt.CloseConnection ();
+		Assert.Equal (SIISLP800PrinterException.ErrorDeviceNotConnected, Code (() => bt.GetAsbSync (0, 1000, 1000)));
+	}
+
+	[Fact]
+	public void Send_thread_on_a_closed_port_fails ()
+	{
+		var thread = new UsbManager.SendThread (new UsbManager (Context));
+		thread.StartSend (new byte [] { 1 }, 0, 1);
+		thread.Join ();
+		Assert.Equal ((true, 0, false, false), (thread.IsComplete, thread.SendSize, thread.MIsActive, thread.IsmTimeoutThrown ()));
+		Assert.Equal (SIISLP800PrinterException.ErrorDeviceNotConnected, thread.Exception!.ErrorCode);
+	}
+
+	[Fact]
+	public void Response_that_never_comes_whole_times_out ()
+	{
+		var port = new LoopbackPort ();
+		port.Connect (null);
+		Assert.Equal (SIISLP800PrinterException.ErrorTimeout, Code (() => port.WriteAndWaitResponse (0, new byte [] { 2, 0x4f }, 2, 3, 1000, 100)));
 	}
 
 	[Theory]

@@ -35,6 +35,13 @@ namespace Android.Host {
 
 		[JavaMethod ("getEventType", "()I")]
 		public int GetEventType () => EventType;
+
+		// Tells a discovery listener that a discovery by source has ended so.
+		public static void Tell (JObject? listener, JObject source, int eventType)
+		{
+			if (listener != null)
+				Jvm.Call (listener, "finishEvent", "(Lcom/velrevio/sdk/labelprinter/SIISLP800DiscoveryEvent;)V", new SIISLP800DiscoveryEventJava { Source = source, EventType = eventType });
+		}
 	}
 
 	[JavaClass ("com/velrevio/sdk/labelprinter/port/PrinterInfo")]
@@ -123,17 +130,11 @@ namespace Android.Host {
 			this.listener = listener;
 			found.Items.Clear ();
 			found.Items.AddRange (printers.Select (PrinterInfoJava.For));
-			Tell (SIISLP800DiscoveryEventJava.EventFinishedDiscovery);
+			SIISLP800DiscoveryEventJava.Tell (listener, this, SIISLP800DiscoveryEventJava.EventFinishedDiscovery);
 		}
 
 		[JavaMethod ("cancelDiscoveryPrinter", "()V")]
-		public void CancelDiscoveryPrinter () => Tell (SIISLP800DiscoveryEventJava.EventCanceledDiscovery);
-
-		void Tell (int eventType)
-		{
-			if (listener != null)
-				Jvm.Call (listener, "finishEvent", "(Lcom/velrevio/sdk/labelprinter/SIISLP800DiscoveryEvent;)V", new SIISLP800DiscoveryEventJava { Source = this, EventType = eventType });
-		}
+		public void CancelDiscoveryPrinter () => SIISLP800DiscoveryEventJava.Tell (listener, this, SIISLP800DiscoveryEventJava.EventCanceledDiscovery);
 
 		[JavaMethod ("getFoundPrinter", "()Ljava/util/ArrayList;")]
 		public JArrayList GetFoundPrinter () => found;

@@ -61,6 +61,13 @@ namespace Android.Host {
 		readonly PrinterSession session = new ();
 		JObject? listener;
 
+		// The printer models the library supports: the SLP850.
+		[JavaField ("PRINTER_MODEL_LIST")]
+		public static readonly int[] PrinterModelList = { 308 };
+
+		[JavaField ("mLogOutPutSync")]
+		public static readonly JObject LogOutPutSync = new ();
+
 		public SIISLP800PrinterManagerJava ()
 		{
 			session.StatusChanged += status => {

@@ -1,6 +1,7 @@
 // Stand-in for the vendor's Java smart-label manager (com.velrevio.sdk.labelprinter.
 // SIISLP800SmartLabelManager): selects a smart-label file, replaces its fields and renders it, over
 // the smart labels of PrinterStandIn.
+using System;
 using PrinterStandIn;
 
 namespace Android.Host {
@@ -9,11 +10,19 @@ namespace Android.Host {
 	internal sealed class SIISLP800SmartLabelManagerJava : JObject {
 		public SmartLabel Label { get; } = new ();
 
+		// Label id to feed value, for every label file selected.
+		[JavaField ("labelIdTable")]
+		public static JHashMap? LabelIdTable { get; set; } = new ();
+
 		[JavaMethod ("<init>", "(Landroid/content/Context;)V")]
 		public void Init (JObject? context) {}
 
 		[JavaMethod ("selectSmartLabelFile", "(Ljava/lang/String;)V")]
-		public void SelectSmartLabelFile (string? filePath) => SIISLP800PrinterExceptionJava.Run (() => Label.Select (filePath));
+		public void SelectSmartLabelFile (string? filePath)
+		{
+			SIISLP800PrinterExceptionJava.Run (() => Label.Select (filePath));
+			LabelIdTable?.Put (Label.LabelId, Label.Feed);
+		}
 
 		[JavaMethod ("replaceSmartLabelTextData", "(ILjava/lang/String;)V")]
 		public void ReplaceSmartLabelTextData (int mapID, string? text) => SIISLP800PrinterExceptionJava.Run (() => Label.ReplaceText (mapID, text));
@@ -31,7 +40,8 @@ namespace Android.Host {
 		public int GetLabelId () => SIISLP800PrinterExceptionJava.Run (() => Label.LabelId);
 
 		[JavaMethod ("getLabelFeedValueFromTable", "()I")]
-		public int GetLabelFeedValueFromTable () => SIISLP800PrinterExceptionJava.Run (() => Label.Feed);
+		public int GetLabelFeedValueFromTable ()
+			=> LabelIdTable?.Get (SIISLP800PrinterExceptionJava.Run (() => Label.LabelId)) is { } feed ? Convert.ToInt32 (feed) : throw SIISLP800PrinterExceptionJava.Error (ErrorCode.InvalidData, "Data is invalid.");
 
 		[JavaMethod ("checkFile", "(Ljava/lang/String;)Z")]
 		public bool CheckFile (string? path) => SmartLabel.Check (path);

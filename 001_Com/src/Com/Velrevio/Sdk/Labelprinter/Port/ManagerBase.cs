@@ -598,8 +598,12 @@ namespace Com.Velrevio.Sdk.Labelprinter.Port {
 		{
 		}
 
+		/// <summary>
+		/// Calls the Java no-argument constructor and binds the new Java object to this managed
+		/// peer, taking ownership of the local reference it returns.
+		/// </summary>
 		[Register (".ctor", "()V", "")]
-		protected unsafe ManagerBase () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ManagerBase () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Handle is already set when Java built the object first and the runtime is now
 			// creating its C# peer. In that case creating a second Java object must be skipped.
@@ -751,9 +755,10 @@ namespace Com.Velrevio.Sdk.Labelprinter.Port {
 #pragma warning restore 0169
 
 		/// <summary>
-		/// Abstract, so every concrete C# subclass must supply this getter. When Java calls
-		/// isSendProcessComplete() on such an object, n_IsSendProcessComplete sends the call to
-		/// that override.
+		/// True once the port reports that the last send has finished; subclasses read it from the
+		/// Java side on every access, so nothing is cached here. Abstract, so every concrete C#
+		/// subclass must supply this getter. When Java calls isSendProcessComplete() on such an
+		/// object, n_IsSendProcessComplete sends the call to that override.
 		/// </summary>
 		public abstract bool IsSendProcessComplete {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.velrevio.sdk.labelprinter.port']/class[@name='ManagerBase']/method[@name='isSendProcessComplete' and count(parameter)=0]"
@@ -933,10 +938,11 @@ namespace Com.Velrevio.Sdk.Labelprinter.Port {
 
 		/// <summary>
 		/// Abstract, so each concrete subclass must implement Close(bool); there is no Java call to
-		/// fall back on from C#.
+		/// fall back on from C#. When dataDestruction is true, the caller asks the port to drop data
+		/// it still holds while closing.
 		/// </summary>
 		[Register ("close", "(Z)V", "GetClose_ZHandler")]
-		public abstract void Close (bool p0);
+		public abstract void Close (bool dataDestruction);
 
 		static Delegate? cb_closeConnection_CloseConnection_V;
 #pragma warning disable 0169
@@ -992,7 +998,7 @@ namespace Com.Velrevio.Sdk.Labelprinter.Port {
 		/// or Java calls to the missing one have nothing to run.
 		/// </summary>
 		[Register ("connect", "(Ljava/lang/Object;)V", "GetConnect_Ljava_lang_Object_Handler")]
-		public abstract void Connect (global::Java.Lang.Object? p0);
+		public abstract void Connect (global::Java.Lang.Object? device);
 
 		static Delegate? cb_connect_Connect_Ljava_lang_Object_Z_V;
 #pragma warning disable 0169
@@ -1014,7 +1020,7 @@ namespace Com.Velrevio.Sdk.Labelprinter.Port {
 #pragma warning restore 0169
 
 		[Register ("connect", "(Ljava/lang/Object;Z)V", "GetConnect_Ljava_lang_Object_ZHandler")]
-		public abstract void Connect (global::Java.Lang.Object? p0, bool p1);
+		public abstract void Connect (global::Java.Lang.Object? device, bool secure);
 
 		static Delegate? cb_deleteReceiveData_DeleteReceiveData_I_V;
 #pragma warning disable 0169
@@ -1034,11 +1040,11 @@ namespace Com.Velrevio.Sdk.Labelprinter.Port {
 #pragma warning restore 0169
 
 		/// <summary>
-		/// Abstract, so the subclass decides what removing p0 received items means for its own
-		/// storage.
+		/// Abstract, so the subclass decides what removing the received data of apiId means for its
+		/// own storage.
 		/// </summary>
 		[Register ("deleteReceiveData", "(I)V", "GetDeleteReceiveData_IHandler")]
-		public abstract void DeleteReceiveData (int p0);
+		public abstract void DeleteReceiveData (int apiId);
 
 		static Delegate? cb_getAsbSync_GetAsbSync_III_I;
 #pragma warning disable 0169
@@ -1291,10 +1297,11 @@ namespace Com.Velrevio.Sdk.Labelprinter.Port {
 
 		/// <summary>
 		/// Declared as returning byte[], but the callback hands whatever the override returns to
-		/// NewArray, so a null return still reaches Java as null.
+		/// NewArray, so a null return still reaches Java as null. May return null when the Java side
+		/// returns no array; callers must check before reading bytes.
 		/// </summary>
 		[Register ("receive", "(II)[B", "GetReceive_IIHandler")]
-		public abstract byte[] Receive (int p0, int p1);
+		public abstract byte[]? Receive (int apiId, int timeout);
 
 		static Delegate? cb_reset_Reset_I_V;
 #pragma warning disable 0169
@@ -1314,7 +1321,7 @@ namespace Com.Velrevio.Sdk.Labelprinter.Port {
 #pragma warning restore 0169
 
 		[Register ("reset", "(I)V", "GetReset_IHandler")]
-		public abstract void Reset (int p0);
+		public abstract void Reset (int timeout);
 
 		static Delegate? cb_send_Send_IarrayBI_V;
 #pragma warning disable 0169
@@ -1340,10 +1347,10 @@ namespace Com.Velrevio.Sdk.Labelprinter.Port {
 
 		/// <summary>
 		/// Abstract. The override receives the array together with the two ints around it, and
-		/// anything it writes into p1 is copied back to Java.
+		/// anything it writes into buffer is copied back to Java.
 		/// </summary>
 		[Register ("send", "(I[BI)V", "GetSend_IarrayBIHandler")]
-		public abstract void Send (int p0, byte[] p1, int p2);
+		public abstract void Send (int apiId, byte[]? buffer, int timeout);
 
 		static Delegate? cb_send_Send_IarrayBIII_V;
 #pragma warning disable 0169
@@ -1368,10 +1375,11 @@ namespace Com.Velrevio.Sdk.Labelprinter.Port {
 
 		/// <summary>
 		/// A separate abstract overload with descriptor "(I[BIII)V", so subclasses must implement
-		/// both Send forms.
+		/// both Send forms. It sends only size bytes starting at offset in buffer; offset plus size
+		/// must stay within the buffer length.
 		/// </summary>
 		[Register ("send", "(I[BIII)V", "GetSend_IarrayBIIIHandler")]
-		public abstract void Send (int p0, byte[] p1, int p2, int p3, int p4);
+		public abstract void Send (int apiId, byte[]? buffer, int offset, int size, int timeout);
 
 		static Delegate? cb_setThreadInactive_SetThreadInactive_V;
 #pragma warning disable 0169
