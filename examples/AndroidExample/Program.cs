@@ -1,6 +1,6 @@
 // Drives a label printer through the Android binding (RALTAVO) on the stand-ins. From the repository
 // root: SLP_PRINTERS=stubs/Printer/samples/printers.txt SLP_SPOOL=/tmp/slp-spool dotnet run --project examples/AndroidExample
-// The printed job lines are the ones the printer spools to /tmp/slp-spool/<name>.log.
+// What the printer receives, it spools to /tmp/slp-spool/<name>.log.
 using Android.Graphics;
 using Com.Velrevio.Sdk.Labelprinter;
 using Com.Velrevio.Sdk.Labelprinter.Printerenum;
@@ -25,15 +25,16 @@ printer.SendTimeout = 5000;
 printer.ReceiveTimeout = 5000;
 Console.WriteLine ($"connected: port {printer.PortType}, model {printer.PrinterModel}, version {printer.Version}, timeouts {printer.SendTimeout}/{printer.ReceiveTimeout} ms");
 
-printer.SendBinary (new byte [] { 0x1b, 0x40 });
-Console.WriteLine ("raw 1B40");
+byte [] bytes = { 0x1b, 0x40 };
+printer.SendBinary (bytes);
+Console.WriteLine ($"sent raw {Convert.ToHexString (bytes)}");
 
-// A 64x32 picture: a 32x16 black box on white, so both binarizations give 512 black dots.
+// A 64x32 picture: a 32x16 black box on white.
 var picture = Drawn (64, 32, 32, 16);
-printer.PrintImageData (picture, SIISLP800Binarization.Threshold);
-Console.WriteLine ("image 64x32 threshold 512 black");
-printer.PrintImageData (picture, SIISLP800Binarization.ErrorDiffusion);
-Console.WriteLine ("image 64x32 errordiffusion 512 black");
+foreach (var binarization in new [] { SIISLP800Binarization.Threshold, SIISLP800Binarization.ErrorDiffusion }) {
+	printer.PrintImageData (picture, binarization);
+	Console.WriteLine ($"printed a {picture.Width}x{picture.Height} image with {binarization.Name ()}");
+}
 
 var label = new SIISLP800SmartLabelManager (context);
 label.SelectSmartLabelFile ("stubs/Printer/samples/label.sl");
@@ -45,8 +46,9 @@ int dots = 0;
 for (int y = 0; y < preview.Height; y++)
 	for (int x = 0; x < preview.Width; x++)
 		dots += preview.GetPixel (x, y) == Black ? 1 : 0;
+Console.WriteLine ($"selected label.sl, replaced text1=SLP850 barcode2=12345678 image3=16x16, preview {preview.Width}x{preview.Height} with {dots} black dots");
 printer.PrintSmartLabelImageData (label);
-Console.WriteLine ($"label label.sl mark {preview.Width}x{preview.Height} {dots} black text1=SLP850 barcode2=12345678 image3=16x16");
+Console.WriteLine ("printed label label.sl");
 
 Console.WriteLine ($"status {printer.Status}");
 printer.Disconnect (1000);

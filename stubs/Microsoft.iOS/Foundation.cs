@@ -97,8 +97,6 @@ namespace Foundation {
 	[Register ("NSUUID", true)]
 	public class NSUuid : NSObject {
 		protected internal NSUuid (NativeHandle handle) : base (handle) { }
-
-		public string AsString () => ObjC.Native<NSUuidNative> (Handle)!.Value.ToString ().ToUpperInvariant ();
 	}
 
 	[Register ("NSError", true)]
@@ -141,7 +139,6 @@ namespace Foundation {
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface)]
 	public sealed class ProtocolAttribute : Attribute {
 		public string? Name { get; set; }
-		public Type? WrapperType { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface)]

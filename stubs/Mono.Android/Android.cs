@@ -52,20 +52,6 @@ namespace Android.Graphics {
 		}
 	}
 
-	// Stand-in for android.graphics.BitmapFactory: decodes an image file (PNG, JPEG, BMP).
-	public static class BitmapFactory {
-		public static Bitmap? DecodeFile (string? pathName)
-		{
-			PrinterStandIn.Raster r;
-			try {
-				r = PrinterStandIn.Raster.Load (pathName!);
-			} catch (System.Exception) {
-				return null;
-			}
-			return Java.Lang.Object.GetObject<Bitmap> (new JBitmap { Raster = r }.Handle, JniHandleOwnership.DoNotTransfer);
-		}
-	}
-
 	[Register ("android/graphics/SurfaceTexture", DoNotGenerateAcw = true)]
 	public class SurfaceTexture : Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/graphics/SurfaceTexture", typeof (SurfaceTexture));

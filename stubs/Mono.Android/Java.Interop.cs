@@ -14,7 +14,6 @@ namespace Java.Interop {
 	public struct JniObjectReference {
 		public IntPtr Handle { get; }
 		public JniObjectReference (IntPtr handle) => Handle = handle;
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
 	[System.Runtime.InteropServices.StructLayout (System.Runtime.InteropServices.LayoutKind.Explicit)]
@@ -85,13 +84,9 @@ namespace Java.Interop {
 			public JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 				=> new JniObjectReference (Jvm.Ref (Call (encodedMember, self, parameters)));
 			public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool) Call (encodedMember, self, parameters)!;
-			public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool) Call (encodedMember, self, parameters)!;
 			public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int) Call (encodedMember, self, parameters)!;
-			public int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int) Call (encodedMember, self, parameters)!;
 			public long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (long) Call (encodedMember, self, parameters)!;
 			public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-				=> new JniObjectReference (Jvm.Ref (Call (encodedMember, self, parameters)));
-			public JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 				=> new JniObjectReference (Jvm.Ref (Call (encodedMember, self, parameters)));
 		}
 
@@ -100,11 +95,7 @@ namespace Java.Interop {
 			internal JniStaticMethods (JniPeerMembers members) => m = members;
 
 			object? Call (string member, JniArgumentValue* p) => Jvm.InvokeMember (m, member, null, p);
-			public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) => Call (encodedMember, parameters);
-			public void InvokeNonvirtualVoidMethod (string encodedMember, JniArgumentValue* parameters) => Call (encodedMember, parameters);
-			public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => (bool) Call (encodedMember, parameters)!;
 			public int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => (int) Call (encodedMember, parameters)!;
-			public long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) => (long) Call (encodedMember, parameters)!;
 			public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters)
 				=> new JniObjectReference (Jvm.Ref (Call (encodedMember, parameters)));
 		}
@@ -115,11 +106,9 @@ namespace Java.Interop {
 
 			public bool GetBooleanValue (string encodedMember, IJavaPeerable self) => (bool) Jvm.GetField (m, encodedMember, self)!;
 			public int GetInt32Value (string encodedMember, IJavaPeerable self) => (int) Jvm.GetField (m, encodedMember, self)!;
-			public long GetInt64Value (string encodedMember, IJavaPeerable self) => (long) Jvm.GetField (m, encodedMember, self)!;
 			public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) => new JniObjectReference (Jvm.Ref (Jvm.GetField (m, encodedMember, self)));
 			public void SetValue (string encodedMember, IJavaPeerable self, bool value) => Jvm.SetField (m, encodedMember, self, value);
 			public void SetValue (string encodedMember, IJavaPeerable self, int value) => Jvm.SetField (m, encodedMember, self, value);
-			public void SetValue (string encodedMember, IJavaPeerable self, long value) => Jvm.SetField (m, encodedMember, self, value);
 			public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) => Jvm.SetField (m, encodedMember, self, Jvm.Deref (value.Handle));
 		}
 
@@ -127,12 +116,8 @@ namespace Java.Interop {
 			readonly JniPeerMembers m;
 			internal JniStaticFields (JniPeerMembers members) => m = members;
 
-			public bool GetBooleanValue (string encodedMember) => (bool) Jvm.GetField (m, encodedMember, null)!;
-			public int GetInt32Value (string encodedMember) => (int) Jvm.GetField (m, encodedMember, null)!;
 			public long GetInt64Value (string encodedMember) => (long) Jvm.GetField (m, encodedMember, null)!;
 			public JniObjectReference GetObjectValue (string encodedMember) => new JniObjectReference (Jvm.Ref (Jvm.GetField (m, encodedMember, null)));
-			public void SetValue (string encodedMember, bool value) => Jvm.SetField (m, encodedMember, null, value);
-			public void SetValue (string encodedMember, int value) => Jvm.SetField (m, encodedMember, null, value);
 			public void SetValue (string encodedMember, long value) => Jvm.SetField (m, encodedMember, null, value);
 			public void SetValue (string encodedMember, JniObjectReference value) => Jvm.SetField (m, encodedMember, null, Jvm.Deref (value.Handle));
 		}

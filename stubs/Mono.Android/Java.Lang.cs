@@ -117,9 +117,6 @@ namespace Java.Lang {
 		public override JniPeerMembers JniPeerMembers => _members;
 
 		public virtual unsafe void Run () => _members.InstanceMethods.InvokeVirtualVoidMethod ("run.()V", this, null);
-		public virtual unsafe void Start () => _members.InstanceMethods.InvokeVirtualVoidMethod ("start.()V", this, null);
-		public unsafe void Join () => _members.InstanceMethods.InvokeVirtualVoidMethod ("join.()V", this, null);
-		public unsafe bool IsAlive => _members.InstanceMethods.InvokeVirtualBooleanMethod ("isAlive.()Z", this, null);
 	}
 }
 
@@ -131,21 +128,11 @@ namespace Java.Util {
 
 	[Register ("java/util/EventObject", DoNotGenerateAcw = true)]
 	public class EventObject : Java.Lang.Object {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("java/util/EventObject", typeof (EventObject));
-
 		protected EventObject (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-
-		public override JniPeerMembers JniPeerMembers => _members;
-
-		public unsafe Java.Lang.Object? Source
-			=> GetObject<Java.Lang.Object> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getSource.()Ljava/lang/Object;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 	}
 
 	[Register ("java/util/UUID", DoNotGenerateAcw = true)]
 	public sealed class UUID : Java.Lang.Object {
 		internal UUID (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-
-		public static UUID FromString (string name)
-			=> GetObject<UUID> (new JUuid { Value = Guid.Parse (name) }.Handle, JniHandleOwnership.DoNotTransfer)!;
 	}
 }

@@ -14,7 +14,6 @@ namespace PrinterStandIn
 	// The SDK's error codes, the same on both platforms.
 	internal static class ErrorCode
 	{
-		public const int AccessDenied = -1;
 		public const int PortNotOpened = -12;
 		public const int DeviceNotConnected = -21;
 		public const int DataSizeZero = -101;
@@ -23,7 +22,6 @@ namespace PrinterStandIn
 		public const int FileInvalid = -303;
 		public const int InvalidData = -503;
 		public const int LabelFileNotSelected = -521;
-		public const int GetLabelImageFailed = -522;
 		public const int InvalidParam = -9999;
 	}
 
@@ -109,12 +107,6 @@ namespace PrinterStandIn
 				return;
 			Directory.CreateDirectory (Path.GetDirectoryName (path)!);
 			File.AppendAllText (path, line + "\n");
-		}
-
-		public static IReadOnlyList<string> Lines (AttachedPrinter printer)
-		{
-			var path = PathFor (printer);
-			return path != null && File.Exists (path) ? File.ReadAllLines (path) : Array.Empty<string> ();
 		}
 	}
 }

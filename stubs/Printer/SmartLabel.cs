@@ -88,8 +88,6 @@ namespace PrinterStandIn
 		LabelFile Selected => label ?? throw new PrinterError (ErrorCode.LabelFileNotSelected, "Smart label file is not selected.");
 
 		public int LabelId => Selected.Id;
-		public int InitFeed => Selected.InitFeed;
-		public int BackFeed => Selected.BackFeed;
 		public int Feed => Selected.Feed;
 
 		void Replace (string kind, int mapId, object value)

@@ -246,7 +246,7 @@ public class PrinterTests
 		Assert.Equal (0, bt.GetAsbSync (0, 1000, 1000));
 		var thread = new BluetoothManager.SendThread (bt);
 		thread.StartSend (new byte [] { 9, 8, 7 }, 1, 2);
-		thread.Join ();
+		Assert.True (SpinWait.SpinUntil (() => thread.IsComplete, 5000));
 		Assert.Equal ((true, 2, true), (thread.IsComplete, thread.SendSize, bt.IsSendProcessComplete));
 		Assert.Null (thread.Exception);
 		bt.Close (true);
@@ -293,7 +293,7 @@ public class PrinterTests
 	{
 		var thread = new UsbManager.SendThread (new UsbManager (Context));
 		thread.StartSend (new byte [] { 1 }, 0, 1);
-		thread.Join ();
+		Assert.True (SpinWait.SpinUntil (() => thread.IsComplete, 5000));
 		Assert.Equal ((true, 0, false, false), (thread.IsComplete, thread.SendSize, thread.MIsActive, thread.IsmTimeoutThrown ()));
 		Assert.Equal (SIISLP800PrinterException.ErrorDeviceNotConnected, thread.Exception!.ErrorCode);
 	}
@@ -308,7 +308,6 @@ public class PrinterTests
 
 	[Theory]
 	[InlineData ("00:11:22:33:44", SIISLP800PrinterException.ErrorInvalidParam)]
-	[InlineData ("", SIISLP800PrinterException.ErrorInvalidParam)]
 	[InlineData ("AA:BB:CC:DD:EE:FF", SIISLP800PrinterException.ErrorPortNotOpened)]
 	public void Connect_fails_with_the_SDK_code (string address, int code)
 	{

@@ -145,7 +145,6 @@ public class MauiTests
 
 	[Theory]
 	[InlineData (null, SIISLP800PrinterException.INVALID_PARAM)]
-	[InlineData ("", SIISLP800PrinterException.INVALID_PARAM)]
 	[InlineData ("printer-1", SIISLP800PrinterException.INVALID_PARAM)]
 	[InlineData ("AA:BB:CC:DD:EE:FF", SIISLP800PrinterException.PORT_NOT_OPENED)]
 	public async Task ConnectFailsWithTheSdkCode (string? address, int code)

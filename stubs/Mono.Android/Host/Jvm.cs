@@ -199,7 +199,6 @@ namespace Android.Host {
 		internal static object? ToJava (object? v) => v is IJavaObject p ? Deref (p.Handle) : v;
 
 		internal static object? ToManaged (object? v, Type type) => v switch {
-			JInteger i when type == typeof (int) => i.Value,
 			JObject j => GetObject (j.Handle, typeof (IJavaObject).IsAssignableFrom (type) ? type : typeof (Java.Lang.Object)),
 			_ => v,
 		};
@@ -250,9 +249,9 @@ namespace Android.Host {
 			var args = ReadArgs (signature, p);
 			return Managed (() => {
 				if (self == null)
-					return Invoke (null, StandIn (m.JniPeerTypeName), name, signature, args, true);
+					return Invoke (null, StandIn (m.JniPeerTypeName), name, signature, args);
 				var target = Target (self);
-				return Invoke (target, target.GetType (), name, signature, args, true);
+				return Invoke (target, target.GetType (), name, signature, args);
 			});
 		}
 
@@ -265,7 +264,7 @@ namespace Android.Host {
 			var args = ReadArgs (signature, p);
 			if (signature == "()V" && FindMethod (target.GetType (), "<init>", signature) == null)
 				return;
-			Managed (() => Invoke (target, target.GetType (), "<init>", signature, args, true));
+			Managed (() => Invoke (target, target.GetType (), "<init>", signature, args));
 		}
 
 		static JObject Target (IJavaPeerable self)
@@ -281,10 +280,10 @@ namespace Android.Host {
 			}
 		}
 
-		static object? Invoke (JObject? target, Type type, string name, string signature, object?[] args, bool required)
+		static object? Invoke (JObject? target, Type type, string name, string signature, object?[] args)
 		{
 			if (FindMethod (type, name, signature) is not MethodInfo method)
-				return required ? throw new MissingMethodException ($"{ClassName (type)}.{name}{signature}") : null;
+				throw new MissingMethodException ($"{ClassName (type)}.{name}{signature}");
 			try {
 				return method.Invoke (method.IsStatic ? null : target, args);
 			} catch (TargetInvocationException e) when (e.InnerException != null) {
@@ -341,12 +340,8 @@ namespace Android.Host {
 			var peer = Peer (target.Handle);
 			if (peer != null && Override (peer.GetType (), name, signature) is { } o)
 				return CallManaged (peer, o, args);
-			return Invoke (target, target.GetType (), name, signature, args, true);
+			return Invoke (target, target.GetType (), name, signature, args);
 		}
-
-		// Static methods of a Java class.
-		public static object? CallStatic (string className, string name, string signature, params object?[] args)
-			=> Invoke (null, StandIn (className), name, signature, args, true);
 
 		static bool IsBound (Type t)
 			=> t.Assembly == typeof (Jvm).Assembly || t.GetCustomAttribute<RegisterAttribute> (false) is { DoNotGenerateAcw: true };

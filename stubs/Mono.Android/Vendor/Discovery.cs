@@ -1,5 +1,5 @@
 // Stand-ins for the vendor's Java printer discovery (com.velrevio.sdk.labelprinter): the discovery
-// manager, its event (a java.util.EventObject) and the found printers (SIISLP800Printer, a
+// manager, its event and the found printers (SIISLP800Printer, a
 // port.PrinterInfo), listing the attached printers of PrinterStandIn.
 using System.Collections.Generic;
 using System.Linq;
@@ -7,40 +7,24 @@ using PrinterStandIn;
 
 namespace Android.Host {
 
-	[JavaClass ("java/util/EventObject")]
-	internal class JEventObject : JObject {
-		[JavaField ("source")]
-		public object? Source { get; set; }
-
-		[JavaMethod ("<init>", "(Ljava/lang/Object;)V")]
-		public void Init (object? source) => Source = source;
-
-		[JavaMethod ("getSource", "()Ljava/lang/Object;")]
-		public object? GetSource () => Source;
-	}
-
 	[JavaClass ("com/velrevio/sdk/labelprinter/SIISLP800DiscoveryEvent")]
-	internal sealed class SIISLP800DiscoveryEventJava : JEventObject {
+	internal sealed class SIISLP800DiscoveryEventJava : JObject {
 		public const int EventFinishedDiscovery = 1;
 		public const int EventCanceledDiscovery = 2;
 
 		public int EventType { get; set; }
 
 		[JavaMethod ("<init>", "(Ljava/lang/Object;I)V")]
-		public void Init (object? source, int eventType)
-		{
-			Source = source;
-			EventType = eventType;
-		}
+		public void Init (object? source, int eventType) => EventType = eventType;
 
 		[JavaMethod ("getEventType", "()I")]
 		public int GetEventType () => EventType;
 
-		// Tells a discovery listener that a discovery by source has ended so.
-		public static void Tell (JObject? listener, JObject source, int eventType)
+		// Tells a discovery listener how a discovery has ended.
+		public static void Tell (JObject? listener, int eventType)
 		{
 			if (listener != null)
-				Jvm.Call (listener, "finishEvent", "(Lcom/velrevio/sdk/labelprinter/SIISLP800DiscoveryEvent;)V", new SIISLP800DiscoveryEventJava { Source = source, EventType = eventType });
+				Jvm.Call (listener, "finishEvent", "(Lcom/velrevio/sdk/labelprinter/SIISLP800DiscoveryEvent;)V", new SIISLP800DiscoveryEventJava { EventType = eventType });
 		}
 	}
 
@@ -130,11 +114,11 @@ namespace Android.Host {
 			this.listener = listener;
 			found.Items.Clear ();
 			found.Items.AddRange (printers.Select (PrinterInfoJava.For));
-			SIISLP800DiscoveryEventJava.Tell (listener, this, SIISLP800DiscoveryEventJava.EventFinishedDiscovery);
+			SIISLP800DiscoveryEventJava.Tell (listener, SIISLP800DiscoveryEventJava.EventFinishedDiscovery);
 		}
 
 		[JavaMethod ("cancelDiscoveryPrinter", "()V")]
-		public void CancelDiscoveryPrinter () => SIISLP800DiscoveryEventJava.Tell (listener, this, SIISLP800DiscoveryEventJava.EventCanceledDiscovery);
+		public void CancelDiscoveryPrinter () => SIISLP800DiscoveryEventJava.Tell (listener, SIISLP800DiscoveryEventJava.EventCanceledDiscovery);
 
 		[JavaMethod ("getFoundPrinter", "()Ljava/util/ArrayList;")]
 		public JArrayList GetFoundPrinter () => found;

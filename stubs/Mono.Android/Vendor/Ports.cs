@@ -305,14 +305,14 @@ namespace Android.Host {
 			DeviceList.Items.Clear ();
 			DeviceList.Items.AddRange (found.Select (p => p.Address));
 			IsDiscoveryPrinter = false;
-			SIISLP800DiscoveryEventJava.Tell (Listener, this, SIISLP800DiscoveryEventJava.EventFinishedDiscovery);
+			SIISLP800DiscoveryEventJava.Tell (Listener, SIISLP800DiscoveryEventJava.EventFinishedDiscovery);
 		}
 
 		[JavaMethod ("cancelDiscoveryPrinter", "()V")]
 		public void CancelDiscoveryPrinter ()
 		{
 			IsDiscoveryPrinter = false;
-			SIISLP800DiscoveryEventJava.Tell (Listener, this, SIISLP800DiscoveryEventJava.EventCanceledDiscovery);
+			SIISLP800DiscoveryEventJava.Tell (Listener, SIISLP800DiscoveryEventJava.EventCanceledDiscovery);
 		}
 
 		[JavaMethod ("getFoundPrinter", "()Ljava/util/ArrayList;")]

@@ -2,6 +2,7 @@
 // SIISLP800SmartLabelManager): selects a smart-label file, replaces its fields and renders it, over
 // the smart labels of PrinterStandIn.
 using System;
+using System.Collections.Generic;
 using PrinterStandIn;
 
 namespace Android.Host {
@@ -21,7 +22,8 @@ namespace Android.Host {
 		public void SelectSmartLabelFile (string? filePath)
 		{
 			SIISLP800PrinterExceptionJava.Run (() => Label.Select (filePath));
-			LabelIdTable?.Put (Label.LabelId, Label.Feed);
+			if (LabelIdTable != null)
+				LabelIdTable.Items [Label.LabelId] = Label.Feed;
 		}
 
 		[JavaMethod ("replaceSmartLabelTextData", "(ILjava/lang/String;)V")]
@@ -41,7 +43,7 @@ namespace Android.Host {
 
 		[JavaMethod ("getLabelFeedValueFromTable", "()I")]
 		public int GetLabelFeedValueFromTable ()
-			=> LabelIdTable?.Get (SIISLP800PrinterExceptionJava.Run (() => Label.LabelId)) is { } feed ? Convert.ToInt32 (feed) : throw SIISLP800PrinterExceptionJava.Error (ErrorCode.InvalidData, "Data is invalid.");
+			=> LabelIdTable?.Items.GetValueOrDefault (SIISLP800PrinterExceptionJava.Run (() => Label.LabelId)) is { } feed ? Convert.ToInt32 (feed) : throw SIISLP800PrinterExceptionJava.Error (ErrorCode.InvalidData, "Data is invalid.");
 
 		[JavaMethod ("checkFile", "(Ljava/lang/String;)Z")]
 		public bool CheckFile (string? path) => SmartLabel.Check (path);
