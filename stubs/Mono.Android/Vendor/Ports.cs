@@ -443,11 +443,15 @@ namespace Android.Host {
 		public void Send (int apiId, byte[]? buffer, int timeout) => Send (apiId, buffer, 0, buffer?.Length ?? 0, timeout);
 
 		[JavaMethod ("send", "(I[BIII)V")]
-		public void Send (int apiId, byte[]? buffer, int offset, int size, int timeout)
+		public void Send (int apiId, byte[]? buffer, int offset, int size, int timeout) => Write (Slice (buffer, offset, size));
+
+		// The size bytes from offset in buffer (null for no buffer); INVALID_PARAM when they are not
+		// all in it.
+		public static byte[]? Slice (byte[]? buffer, int offset, int size)
 		{
 			if (buffer != null && (offset < 0 || size < 0 || offset + size > buffer.Length))
 				throw SIISLP800PrinterExceptionJava.Error (ErrorCode.InvalidParam, $"Parameter is invalid.:offset = {offset}, size = {size}");
-			Write (buffer?.AsSpan (offset, size).ToArray ());
+			return buffer?.AsSpan (offset, size).ToArray ();
 		}
 
 		// Writes the bytes to the printer; its answer lands in the ring buffer.
@@ -567,9 +571,7 @@ namespace Android.Host {
 		[JavaMethod ("startSend", "([BII)V")]
 		public void StartSend (byte[]? buffer, int offset, int size)
 		{
-			if (buffer == null || offset < 0 || size < 0 || offset + size > buffer.Length)
-				throw SIISLP800PrinterExceptionJava.Error (ErrorCode.InvalidParam, $"Parameter is invalid.:offset = {offset}, size = {size}");
-			data = buffer.AsSpan (offset, size).ToArray ();
+			data = PrinterPortJava.Slice (buffer, offset, size) ?? throw SIISLP800PrinterExceptionJava.Error (ErrorCode.InvalidParam, "Parameter is invalid.:buffer is null.");
 			(complete, sendSize, exception) = (false, 0, null);
 			Outer!.Sending (1);
 			Starting ();
