@@ -50,9 +50,8 @@ namespace ALVIRIO.SLP.SDK.Maui
 
             foreach ( var accessory in accessories)
             {
-                // Only the first protocol string is compared, so an accessory that lists this
-                // protocol at a later position is not picked up.
-                if (accessory.ProtocolStrings[0].Equals("com.alvirio-ps.siieap"))
+                // The accessory is a printer when any of its protocol strings is the printer protocol.
+                if (accessory.ProtocolStrings.Contains("com.alvirio-ps.siieap"))
                 {
                     var deviceName = (Foundation.NSString)accessory.Name;
                     // The presence of a "macAddress" value is what separates Bluetooth from USB
@@ -128,8 +127,7 @@ namespace ALVIRIO.SLP.SDK.Maui
                 case SIISLP800PortType.BLUETOOTH:
                     return GetConnectedEAAccessories(false);
                 case SIISLP800PortType.USB:
-                // USB searches are accepted by StartDiscoveryPrinter but always produce an empty
-                // list here.
+                    return GetConnectedEAAccessories(true);
                 default:
                     return new SIISLP800Printer[0];
             }

@@ -37,6 +37,10 @@ public class MauiTests
 		Assert.Equal (("SLP850-BT", Bt, SIISLP800PortType.BLUETOOTH, true, 308),
 			(found.BluetoothDeviceName, found.BluetoothAddress, found.PortType, found.IsBonded, found.PrinterModel));
 
+		discovery.StartDiscoveryPrinter (() => { }, SIISLP800PortType.USB);
+		var usb = Assert.Single (discovery.GetFoundPrinter ());
+		Assert.Equal ((SIISLP800PortType.USB, 308), (usb.PortType, usb.PrinterModel));
+
 		var wrapped = Assert.IsType<SIISLP800PrinterWrapper> (Assert.Single (new SIISLP800DiscoveryManagerWrapper ().FoundPrinter));
 		Assert.Equal (("SLP850-BT", Bt, (nint) 308), (wrapped.BluetoothDeviceName, wrapped.BluetoothAddress, wrapped.PrinterModel));
 	}
@@ -184,14 +188,6 @@ public class MauiTests
 		Assert.Equal (SIISLP800PrinterException.INVALID_PARAM, await Code (() => manager.PrintImageDataAsync (printers.ImageFile, SIISLP800Binarization.THRESHOLD)));
 		Assert.Equal (SIISLP800PrinterException.INVALID_PARAM, await Code (() => label.ReplaceSmartLabelImageDataAsync (3, printers.ImageFile)));
 		manager.Disconnect (1000);
-	}
-
-	[Fact]
-	public void UsbDiscoveryFindsNoPrinter ()
-	{
-		var discovery = new SIISLP800DiscoveryManager (null);
-		discovery.StartDiscoveryPrinter (() => { }, SIISLP800PortType.USB);
-		Assert.Empty (discovery.GetFoundPrinter ());
 	}
 
 	[Fact]
