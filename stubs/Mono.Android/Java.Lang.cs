@@ -13,11 +13,20 @@ namespace Java.Lang {
 
 		IntPtr handle;
 
-		public Object (IntPtr handle, JniHandleOwnership transfer) => SetHandle (handle, transfer);
+		// A peer that the runtime activates for an existing Java object already holds its handle
+		// when its constructor runs: that binding is kept, as the Android runtime keeps it.
+		public Object (IntPtr handle, JniHandleOwnership transfer)
+		{
+			if (this.handle == IntPtr.Zero)
+				SetHandle (handle, transfer);
+		}
 
-		// An app's own Java.Lang.Object subclass (a listener, a runnable) gets a Java object here.
+		// An app's own Java.Lang.Object subclass (a listener, a runnable) gets a Java object here,
+		// unless activation has already bound one.
 		public unsafe Object ()
 		{
+			if (handle != IntPtr.Zero)
+				return;
 			var r = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			SetHandle (r.Handle, JniHandleOwnership.TransferLocalRef);
 		}
@@ -51,7 +60,12 @@ namespace Java.Lang {
 
 		IntPtr handle;
 
-		public Throwable (IntPtr handle, JniHandleOwnership transfer) => SetHandle (handle, transfer);
+		// As for Object: a handle that activation has already set is kept.
+		public Throwable (IntPtr handle, JniHandleOwnership transfer)
+		{
+			if (this.handle == IntPtr.Zero)
+				SetHandle (handle, transfer);
+		}
 
 		public IntPtr Handle => handle;
 		public JniObjectReference PeerReference => new JniObjectReference (handle);
