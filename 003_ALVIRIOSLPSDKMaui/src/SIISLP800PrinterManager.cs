@@ -59,7 +59,7 @@ namespace ALVIRIO.SLP.SDK.Maui
         /// <summary>
         /// Model of the device
         /// </summary>
-        public SIISLP800PrinterModel PrinterModel => _printer != null ? (SIISLP800PrinterModel)(int)_printer.PrinterModel : SIISLP800PrinterModel.UNKNOWN;
+        public SIISLP800PrinterModel PrinterModel => _printer != null ? (SIISLP800PrinterModel)_printer.PrinterModel : SIISLP800PrinterModel.UNKNOWN;
 
         /// <summary>
         /// Gets the connection type
@@ -78,13 +78,13 @@ namespace ALVIRIO.SLP.SDK.Maui
         {
             set { _printer.SetPrintSmartLabelMode((nint)value); }
             // A null native manager reads as 0, which is MARK.
-            get { return (SIISLP800PrintSmartLabelMode)(int)(_printer?.PrintSmartLabelMode ?? 0); }
+            get { return (SIISLP800PrintSmartLabelMode)(_printer?.PrintSmartLabelMode ?? 0); }
         }
 
         /// <summary>
         /// SDK Version (SDK version / SWL firmware version)
         /// </summary>
-        public string Version => "1.0.0 / " + (_printer?.Version ?? "");
+        public string Version => SdkInfo.SDK_VERSION + " / " + (_printer?.Version ?? "");
 
         #endregion
 
@@ -346,7 +346,7 @@ namespace ALVIRIO.SLP.SDK.Maui
                 {
                     // The cast relies on SIISLP800Binarization and the native binarization enum
                     // having the same numeric values.
-                    await _printer.PrintImageDataAsync((UIKit.UIImage)(image), (SIISLP800BinarizationWrapper)(int)binarization);
+                    await _printer.PrintImageDataAsync((UIKit.UIImage)(image), (SIISLP800BinarizationWrapper)binarization);
                 }
                 else
                 {
@@ -375,7 +375,7 @@ namespace ALVIRIO.SLP.SDK.Maui
         /// <exception cref="SIISLP800PrinterException">Failed to get printer status</exception>
         public int GetStatus()
         {
-            _printer.GetStatusWithStatus(out Foundation.NSNumber? _intValue, out Foundation.NSError? error);
+            _printer.GetStatusWithStatus(out Foundation.NSNumber? status, out Foundation.NSError? error);
 
             if (error != null && error.Code != 0)
             {
@@ -383,12 +383,12 @@ namespace ALVIRIO.SLP.SDK.Maui
             }
             // A missing value with no error still counts as a failure and is reported with
             // ACCESS_DENIED.
-            if(_intValue == null)
+            if(status == null)
             {
                 throw new SIISLP800PrinterException(SIISLP800PrinterException.ACCESS_DENIED, "Failed to GetStatus.");
             }
 
-            return (int)_intValue;
+            return (int)status;
         }
 
         /// <summary>
