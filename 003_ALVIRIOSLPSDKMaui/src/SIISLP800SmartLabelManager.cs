@@ -47,10 +47,7 @@ namespace ALVIRIO.SLP.SDK.Maui
         /// <exception cref="SIISLP800PrinterException">image is null</exception>
         public object GetImage()
         {
-            UIImage? _intValue;
-            Foundation.NSError? error;
-            // The name _intValue is kept, but it holds the rendered label image.
-            _intValue = _smartLabelManager.GetSmartLabelImage(out error);
+            UIImage? image = _smartLabelManager.GetSmartLabelImage(out Foundation.NSError? error);
 
             // An error with a nonzero code takes precedence over a null image; if there is no such
             // error, a null image is reported as FAIL_TO_CREATE_LABEL_IMAGE.
@@ -58,14 +55,12 @@ namespace ALVIRIO.SLP.SDK.Maui
             {
                 throw new SIISLP800PrinterException((int)error.Code, error.LocalizedDescription);
             }
-            if (_intValue == null)
+            if (image == null)
             {
                 throw new SIISLP800PrinterException(SIISLP800PrinterException.FAIL_TO_CREATE_LABEL_IMAGE, "Failed to GetImage.");
             }
 
-            // By this point _intValue cannot be null, so the else branch is never reached.
-            if (_intValue is not null) return _intValue;
-            else return null;
+            return image;
         }
 
         /// <summary>
