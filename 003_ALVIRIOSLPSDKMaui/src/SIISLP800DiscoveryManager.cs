@@ -43,7 +43,7 @@ namespace ALVIRIO.SLP.SDK.Maui
             var accessories = EAAccessoryManager.SharedAccessoryManager.ConnectedAccessories;
             // A null or empty accessory list yields an empty array, never null, so callers can
             // iterate the result without checking.
-            if (accessories == null || (accessories != null && accessories.Length == 0))
+            if (accessories == null || accessories.Length == 0)
             {
                 return printers.ToArray();
             }
@@ -53,16 +53,16 @@ namespace ALVIRIO.SLP.SDK.Maui
                 // The accessory is a printer when any of its protocol strings is the printer protocol.
                 if (accessory.ProtocolStrings.Contains("com.alvirio-ps.siieap"))
                 {
-                    var deviceName = (Foundation.NSString)accessory.Name;
+                    var deviceName = accessory.Name;
                     // The presence of a "macAddress" value is what separates Bluetooth from USB
                     // accessories in the checks below.
                     var bluetoothAddress = (Foundation.NSString)accessory.ValueForKey((Foundation.NSString)"macAddress");
-                    var modelNumber = (Foundation.NSString)accessory.ModelNumber;
+                    var modelNumber = accessory.ModelNumber;
                     int printerModel = 0;
 
                     // Any model number containing "850" maps to SLP850; every other model stays 0,
                     // which matches neither enum member.
-                    if (modelNumber.Contains((Foundation.NSString)"850"))
+                    if (modelNumber.Contains("850"))
                     {
                         printerModel = (int)SIISLP800PrinterModel.SLP850;
                     }
@@ -71,13 +71,11 @@ namespace ALVIRIO.SLP.SDK.Maui
                     {
                         // USB entries use the constructor without an address, so their
                         // BluetoothAddress stays empty and their name is not stored.
-                        SIISLP800Printer item = new SIISLP800Printer(SIISLP800PortType.USB, deviceName, "", printerModel);
-                        printers.Add(item);
+                        printers.Add(new SIISLP800Printer(SIISLP800PortType.USB, deviceName, "", printerModel));
                     }
-                    else if (!isUSB && !(bluetoothAddress == null))
+                    else if (!isUSB && bluetoothAddress != null)
                     {
-                        SIISLP800Printer item = new SIISLP800Printer(SIISLP800PortType.BLUETOOTH, deviceName, bluetoothAddress, true, printerModel);
-                        printers.Add(item);
+                        printers.Add(new SIISLP800Printer(SIISLP800PortType.BLUETOOTH, deviceName, bluetoothAddress, true, printerModel));
                     }
                 }
             }

@@ -58,8 +58,6 @@ namespace Foundation {
 
 		protected internal NSString (NativeHandle handle) : base (handle) { }
 
-		public bool Contains (NSString str) => ToString ().Contains (str.ToString (), StringComparison.Ordinal);
-
 		public override string ToString () => ObjC.String (Handle) ?? "";
 
 		public static implicit operator string? (NSString? str) => str?.ToString ();
