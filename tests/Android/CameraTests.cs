@@ -1,4 +1,4 @@
-// The barcode camera helpers (A9) as an app calls them through RALTAVO.
+// The barcode camera helpers as an app calls them through RALTAVO.
 using Android.Graphics;
 using Android.Runtime;
 using Com.Google.Zxing.Client.Android.Camera.Open;
@@ -26,7 +26,7 @@ public class CameraTests
 	}
 
 	[Fact]
-	public void A9_CameraHelpers ()
+	public void CameraHelpers ()
 	{
 		var settings = new CameraSettings { RequestedCameraId = 1, AutoFocusEnabled = false, ScanInverted = true };
 		settings.SetFocusMode (CameraSettings.FocusMode.Continuous);

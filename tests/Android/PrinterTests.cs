@@ -1,4 +1,4 @@
-// The Android binding's printer jobs A1-A8, A10 and A11 (RALTAVO, on the Android stand-ins), as an app
+// The Android binding's printer jobs (RALTAVO, on the Android stand-ins), as an app
 // calls them, then the error paths they rest on.
 using Android.Graphics;
 using Com.Velrevio.Sdk.Labelprinter;
@@ -88,7 +88,7 @@ public class PrinterTests
 	}
 
 	[Fact]
-	public void A1_DiscoverPrinters ()
+	public void DiscoverPrinters ()
 	{
 		var discovery = new SIISLP800DiscoveryManager (Context);
 		var listener = new DiscoveryListener ();
@@ -103,7 +103,7 @@ public class PrinterTests
 	}
 
 	[Fact]
-	public void A2_ConnectAndDisconnect ()
+	public void ConnectAndDisconnect ()
 	{
 		var manager = new SIISLP800PrinterManager (Context);
 		Assert.False (manager.IsConnect);
@@ -120,7 +120,7 @@ public class PrinterTests
 	}
 
 	[Fact]
-	public void A3_Settings ()
+	public void Settings ()
 	{
 		var manager = new SIISLP800PrinterManager (Context);
 		manager.SendTimeout = 3000;
@@ -132,7 +132,7 @@ public class PrinterTests
 	}
 
 	[Fact]
-	public void A4_Status ()
+	public void Status ()
 	{
 		var manager = new SIISLP800PrinterManager (Context);
 		var listener = new StatusListener ();
@@ -150,7 +150,7 @@ public class PrinterTests
 	}
 
 	[Fact]
-	public void A5_RawDataFeedAndReset ()
+	public void RawDataFeedAndReset ()
 	{
 		var manager = Connected ();
 		manager.SendBinary (new byte [] { 0x1b, 0x40 });
@@ -160,7 +160,7 @@ public class PrinterTests
 	}
 
 	[Fact]
-	public void A6_PrintImage ()
+	public void PrintImage ()
 	{
 		var manager = Connected ();
 		var gray = Filled (8, 4, unchecked ((int) 0xff909090));
@@ -171,7 +171,7 @@ public class PrinterTests
 	}
 
 	[Fact]
-	public void A7_SmartLabel ()
+	public void SmartLabel ()
 	{
 		var label = new LabelManager ();
 		Assert.Equal ((true, true, false), label.Checks (printers.LabelFile));
@@ -188,7 +188,7 @@ public class PrinterTests
 	}
 
 	[Fact]
-	public void A8_PortInputOutput ()
+	public void PortInputOutput ()
 	{
 		var bt = new BluetoothManager (BluetoothManager.Spp, Context);
 		bt.Connect (Found (SIISLP800PrinterManager.PrinterTypeBluetooth) [0]);
@@ -222,7 +222,7 @@ public class PrinterTests
 	}
 
 	[Fact]
-	public void A10_PortManagersOwnWork ()
+	public void PortManagersOwnWork ()
 	{
 		var bt = new BluetoothManager (BluetoothManager.Spp, Context);
 		var discovered = new DiscoveryListener ();
@@ -256,7 +256,7 @@ public class PrinterTests
 	}
 
 	[Fact]
-	public void A11_PortWrittenInCSharp ()
+	public void PortWrittenInCSharp ()
 	{
 		var port = new LoopbackPort ();
 		var statuses = new StatusListener ();

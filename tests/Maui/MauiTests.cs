@@ -1,4 +1,4 @@
-// The MAUI API's jobs I1-I7 (ALVIRIO.SLP.SDK.Maui over CYRALIA, on the iOS stand-ins), as an app calls them,
+// The MAUI API's jobs (ALVIRIO.SLP.SDK.Maui over CYRALIA, on the iOS stand-ins), as an app calls them,
 // then the error paths they rest on.
 using ALVIRIO.SLP.SDK.Maui;
 using CYRALIA;
@@ -26,7 +26,7 @@ public class MauiTests
 	}
 
 	[Fact]
-	public void I1_DiscoverPrinters ()
+	public void DiscoverPrinters ()
 	{
 		var discovery = new SIISLP800DiscoveryManager (null);
 		var finished = false;
@@ -46,7 +46,7 @@ public class MauiTests
 	}
 
 	[Fact]
-	public async Task I2_ConnectAndDisconnect ()
+	public async Task ConnectAndDisconnect ()
 	{
 		var manager = new SIISLP800PrinterManager (null);
 		Assert.Equal ((false, SIISLP800PortType.UNKNOWN, SIISLP800PrinterModel.UNKNOWN), (manager.IsConnect, manager.PortType, manager.PrinterModel));
@@ -72,7 +72,7 @@ public class MauiTests
 	}
 
 	[Fact]
-	public void I3_SettingsAreKeptPerManager ()
+	public void SettingsAreKeptPerManager ()
 	{
 		var manager = new SIISLP800PrinterManager (null);
 		manager.SendTimeout = 3000;
@@ -85,7 +85,7 @@ public class MauiTests
 	}
 
 	[Fact]
-	public async Task I4_StatusNowAndOnEachChange ()
+	public async Task StatusNowAndOnEachChange ()
 	{
 		var manager = await Connected ();
 		printers.WritePrinters (5);
@@ -102,7 +102,7 @@ public class MauiTests
 	}
 
 	[Fact]
-	public async Task I5_SendBinaryFeedAndReset ()
+	public async Task SendBinaryFeedAndReset ()
 	{
 		var manager = await Connected ();
 		await manager.SendBinaryAsync (new byte [] { 0x1b, 0x40, 0x0a });
@@ -113,7 +113,7 @@ public class MauiTests
 	}
 
 	[Fact]
-	public async Task I6_PrintImageWithEachBinarization ()
+	public async Task PrintImageWithEachBinarization ()
 	{
 		var manager = await Connected ();
 		var image = UIImage.FromFile (printers.ImageFile);
@@ -126,7 +126,7 @@ public class MauiTests
 	}
 
 	[Fact]
-	public async Task I7_SmartLabel ()
+	public async Task SmartLabel ()
 	{
 		var label = new SIISLP800SmartLabelManager (null);
 		await label.SelectSmartLabelFileAsync (printers.LabelFile);
